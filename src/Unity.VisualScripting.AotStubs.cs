@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// since every instance is a default null reference.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub makes the direct call first so the member itself is referenced, then
