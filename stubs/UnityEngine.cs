@@ -1,7 +1,8 @@
 // A plain stand-in of the engine: the members of UnityEngine, its scene, audio, playables and UI
 // modules, and TMPro that the stubs in src/ name, and nothing else. It lets the stubs compile and
 // run here. There is no scene, renderer, audio or input device and no frame loop behind it, so
-// the members that reach one do nothing and return a default; the rest keep plain values.
+// the members that reach one do nothing and return a default; the rest keep plain values, but for
+// a transform's forward and local rotation, which follow its rotation.
 namespace UnityEngine
 {
 	using System;
@@ -50,11 +51,32 @@ namespace UnityEngine
 	{
 		public Vector3 position { get; set; }
 
-		public Vector3 forward { get; set; }
+		/// <summary>
+		/// The z axis turned by the rotation. Setting it turns the z axis onto the value by the
+		/// shortest arc; a zero value gives no direction and changes nothing.
+		/// </summary>
+		public Vector3 forward
+		{
+			get => new Vector3(
+				2F * (rotation.x * rotation.z + rotation.y * rotation.w),
+				2F * (rotation.y * rotation.z - rotation.x * rotation.w),
+				1F - 2F * (rotation.x * rotation.x + rotation.y * rotation.y));
+			set
+			{
+				double length = Math.Sqrt(value.x * value.x + value.y * value.y + value.z * value.z);
+				if (length == 0.0)
+					return;
+				double norm = Math.Sqrt(2.0 * length * (length + value.z));
+				rotation = norm == 0.0 ? new Quaternion(0.0, 1.0, 0.0, 0.0) : new Quaternion(-value.y / norm, value.x / norm, 0.0, (length + value.z) / norm);
+			}
+		}
 
 		public Quaternion rotation { get; set; } = Quaternion.Euler(new Vector3(0F, 0F, 0F));
 
-		public Quaternion localRotation { get; set; } = Quaternion.Euler(new Vector3(0F, 0F, 0F));
+		/// <summary>
+		/// A stand-in transform has no parent, so its local rotation is its rotation.
+		/// </summary>
+		public Quaternion localRotation { get => rotation; set => rotation = value; }
 
 		/// <summary>
 		/// Turns the rotation by angle degrees about the axis, taken in the transform's own frame.
@@ -62,7 +84,7 @@ namespace UnityEngine
 		public void Rotate(Vector3 axis, float angle)
 		{
 			double length = Math.Sqrt(axis.x * axis.x + axis.y * axis.y + axis.z * axis.z);
-			double half = angle * Math.PI / 360.0;
+			double half = length == 0.0 ? 0.0 : angle * Math.PI / 360.0;
 			double scale = length == 0.0 ? 0.0 : Math.Sin(half) / length;
 			var turn = new Quaternion(axis.x * scale, axis.y * scale, axis.z * scale, Math.Cos(half));
 			rotation = Quaternion.Multiply(rotation, turn);
