@@ -21,11 +21,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// operators of its own. The bool conversion, == and != are all declared on
 			// UnityEngine.Object, so every UI stub in this class refers to the same three
 			// operators.
-			Object b0 = default(Object);
-			Object b1 = default(Object);
+			Object a = default(Object);
+			Object b = default(Object);
 			// Unity's != treats two nulls as equal, so with both operands null this yields false.
 			// Only the reference to the compiled operator matters here, not the result.
-			var u0 = b0 != b1;
+			var result = a != b;
 			
 			// Building the invoker with concrete type arguments makes the ahead-of-time compiler
 			// emit code for StaticFunctionInvoker<Object, Object, bool>. A generic instantiation
@@ -35,85 +35,85 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Both Invoke call shapes are written out so code is generated for each. The argument
 			// values are irrelevant because the stub exists to be compiled, not to produce an
 			// answer.
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
 		{
-			Object b0 = default(Object);
+			Object a = default(Object);
 			// default(Object) is null, so this conversion yields false. Unity's bool conversion is
 			// also false for an object that has been destroyed, which is why scripts use it as an
 			// existence check.
-			var u0 = (bool)b0;
+			var result = (bool)a;
 			
 			// This is the one-argument form of the invoker, matching the bool conversion's single
 			// operand. It is a separate generic instantiation from the two-argument invoker used
 			// for == and !=, so each needs its own stub.
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_GridLayoutGroup_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
+			Object a = default(Object);
+			Object b = default(Object);
 			// Unity's == yields true for two nulls, and also when a destroyed object is compared
 			// with null.
-			var u0 = b0 == b1;
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_GridLayoutGroup_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
@@ -125,70 +125,70 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_LayoutElement_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_LayoutElement_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_LayoutElement_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
@@ -200,105 +200,105 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_LayoutGroup_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_LayoutGroup_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_LayoutGroup_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Mask_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Mask_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Mask_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
@@ -309,175 +309,175 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_MaskableGraphic_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_MaskableGraphic_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_RawImage_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_RawImage_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_RawImage_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_RectMask2D_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_RectMask2D_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_RectMask2D_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Scrollbar_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Scrollbar_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Scrollbar_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_ScrollRect_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_ScrollRect_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_ScrollRect_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
@@ -488,175 +488,175 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Selectable_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Selectable_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Selectable_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Slider_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Slider_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Slider_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Text_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Text_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Text_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
@@ -667,58 +667,58 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Inequality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 != b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a != b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Outline_op_Implicit()
 		{
-			Object b0 = default(Object);
-			var u0 = (bool)b0;
+			Object a = default(Object);
+			var result = (bool)a;
 			
 			var invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke(null, b0);
+			invoker.Invoke(null, a);
 			invoker.Invoke(null);
 		}
 		
 		[Preserve]
 		public static void UnityEngine_UI_Outline_op_Equality()
 		{
-			Object b0 = default(Object);
-			Object b1 = default(Object);
-			var u0 = b0 == b1;
+			Object a = default(Object);
+			Object b = default(Object);
+			var result = a == b;
 			
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke(null, b0, b1);
+			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
 		}
 	}
